@@ -1,5 +1,3 @@
-using System;
-
 namespace sldBenchmarkTests
 {
     public class sptTestResults
