@@ -89,9 +89,13 @@ namespace SolidWorks.Interop.sldworks
 
         public object GetAddInObject(string progId)
         {
+            if (progId != "CosmosWorks.CosmosWorks")
+            {
+                return null;
+            }
             foreach (string addIn in addIns_)
             {
-                if (progId == "CosmosWorks.CosmosWorks" && string.Equals(Path.GetFileName(ToLocalPath(addIn)), "cosworks.dll", StringComparison.OrdinalIgnoreCase))
+                if (string.Equals(Path.GetFileName(ToLocalPath(addIn)), "cosworks.dll", StringComparison.OrdinalIgnoreCase))
                 {
                     return new CwAddincallback();
                 }
@@ -111,9 +115,10 @@ namespace SolidWorks.Interop.sldworks
 
         private ModelDoc2 FindDoc(string name)
         {
+            string path = ToLocalPath(name);
             foreach (ModelDoc2 doc in documents_)
             {
-                if (string.Equals(doc.PathName, ToLocalPath(name), StringComparison.OrdinalIgnoreCase)
+                if (string.Equals(doc.PathName, path, StringComparison.OrdinalIgnoreCase)
                     || string.Equals(Path.GetFileName(doc.PathName), name, StringComparison.OrdinalIgnoreCase))
                 {
                     return doc;
