@@ -33,20 +33,19 @@ namespace sldBenchmarkTests
         {
             try
             {
+                // Cleared before the run so GetResult reads only this test's times, or
+                // zero if the test fails midway or the name is unknown.
+                sptTestsImplementation.ResetLastResults();
                 foreach(sptTest test in tests_)
                 {
                     if (test.Name == name)
                     {
-                        // Cleared before the run so GetResult reads only this test's times, or
-                        // zero if the test fails midway.
-                        sptTestsImplementation.ResetLastResults();
                         test.Func(filePath);
-                        break;
+                        return true;
                     }
                 }
-                // An unknown name matches nothing and still returns true, with results left from
-                // the previous run.
-                return true;
+                // An unknown name matches nothing, so nothing ran.
+                return false;
             }
             catch (Exception ex)
             {

@@ -101,17 +101,17 @@ namespace sldBenchmarkTests.Tests
         }
 
         [Fact]
-        public void UnknownNameReturnsTrueAndKeepsPreviousResults()
+        public void UnknownNameReturnsFalseAndClearsResults()
         {
             bool result;
             Run("Carrier", folder_, out result);
-            double io = tests_.GetResult(TimerType.IO);
+            Assert.True(tests_.GetResult(TimerType.IO) > 0);
 
             string[] output = Run("carrier", folder_, out result);
 
-            Assert.True(result);
+            Assert.False(result);
             Assert.Empty(output);
-            Assert.Equal(io, tests_.GetResult(TimerType.IO));
+            Assert.Equal(0, tests_.GetResult(TimerType.IO));
         }
 
         [Fact]
