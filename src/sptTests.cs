@@ -47,9 +47,8 @@ namespace sldBenchmarkTests
                 // An unknown name matches nothing, so nothing ran.
                 return false;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                String s = ex.Message;
                 return false;
             }
         }
