@@ -1822,17 +1822,17 @@ namespace sldBenchmarkTests
                 // error.
                 if (loadStatus == 0 || loadStatus == 2)
                 {
-                    RayTraceRenderer trayTraceRenderer;
-                    RayTraceRendererOptions trayTraceRendererOptions;
-                    trayTraceRenderer = (RayTraceRenderer)swApp.GetRayTraceRenderer((int)swRayTraceRenderType_e.swPhotoView);
-                    trayTraceRendererOptions = trayTraceRenderer.RayTraceRendererOptions;
+                    RayTraceRenderer rayTraceRenderer;
+                    RayTraceRendererOptions rayTraceRendererOptions;
+                    rayTraceRenderer = (RayTraceRenderer)swApp.GetRayTraceRenderer((int)swRayTraceRenderType_e.swPhotoView);
+                    rayTraceRendererOptions = rayTraceRenderer.RayTraceRendererOptions;
 
-                    trayTraceRendererOptions.PreviewRenderQuality = (int)swRayTraceRenderQuality_e.swRenderQuality_Good;
-                    trayTraceRendererOptions.FinalRenderQuality = (int)swRayTraceRenderQuality_e.swRenderQuality_Good;
+                    rayTraceRendererOptions.PreviewRenderQuality = (int)swRayTraceRenderQuality_e.swRenderQuality_Good;
+                    rayTraceRendererOptions.FinalRenderQuality = (int)swRayTraceRenderQuality_e.swRenderQuality_Good;
                     // The final render is invoked, and the renderer window is then closed so later
                     // steps see the normal window.
-                    trayTraceRenderer.InvokeFinalRender();
-                    trayTraceRenderer.CloseRayTraceRender();
+                    rayTraceRenderer.InvokeFinalRender();
+                    rayTraceRenderer.CloseRayTraceRender();
                 }
             }
             catch (Exception)
